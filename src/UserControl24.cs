@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace WpfApplication3
+{
+    public partial class UserControl24 : UserControl
+    {
+        public UserControl24()
+        {
+            InitializeComponent();
+            skillbox.Text = Myvar.mper.ToString();
+            staminabox.Text = Myvar.mfor.ToString();
+            luckbox.Text = Myvar.msor.ToString();
+            provbox.Text = Myvar.mprov.ToString();
+            goldbox.Text = Myvar.mouro.ToString();
+            item1box.Text = Myvar.item1;
+            item2box.Text = Myvar.item2;
+        }
+    }
+}

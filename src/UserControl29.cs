@@ -1,0 +1,40 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace WpfApplication3
+{
+    public partial class UserControl29 : UserControl
+    {
+        public UserControl29()
+        {
+            InitializeComponent();
+            Myvar.mouro = Myvar.mouro + 4;
+            skillbox.Text = Myvar.mper.ToString();
+            staminabox.Text = Myvar.mfor.ToString();
+            luckbox.Text = Myvar.msor.ToString();
+            provbox.Text = Myvar.mprov.ToString();
+            goldbox.Text = Myvar.mouro.ToString();
+            item1box.Text = Myvar.item1;
+            item2box.Text = Myvar.item2;
+        }
+
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+            UserControl49 uc = new UserControl49();
+            uc.Margin = new Thickness(0, 0, 0, 0);
+            (Parent as Grid).Children.Add(uc);
+            (Parent as Grid).Children.Remove(this);
+        }
+
+        private void Button_Click_1(object sender, RoutedEventArgs e)
+        {
+            if (Myvar.mprov > 0)
+            {
+                Myvar.mfor = Myvar.mfor + 4;
+                Myvar.mprov--;
+                staminabox.Text = Myvar.mfor.ToString();
+                provbox.Text = Myvar.mprov.ToString();
+            }
+        }
+    }
+}

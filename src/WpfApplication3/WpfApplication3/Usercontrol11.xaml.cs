@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace WpfApplication3
+{
+    /// <summary>
+    /// Interaction logic for UserControl11.xaml
+    /// </summary>
+    public partial class UserControl11 : UserControl
+    {
+        public UserControl11()
+        {
+            InitializeComponent();
+            skillbox.Text = Myvar.mper.ToString();
+            staminabox.Text = Myvar.mfor.ToString();
+            luckbox.Text = Myvar.msor.ToString();
+            provbox.Text = Myvar.mprov.ToString();
+            goldbox.Text = Myvar.mouro.ToString();
+            item1box.Text = Myvar.item1;
+            item2box.Text = Myvar.item2;
+        }
+
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+            UserControl control = new UserControl2();
+            control.Margin = new Thickness(0, 0, 0, 0);
+            (this.Parent as Grid).Children.Add(control);
+            (this.Parent as Grid).Children.Remove(this);
+
+        }
+
+        private void Button_Click_1(object sender, RoutedEventArgs e)
+        {
+            UserControl control = new UserControl14();
+            control.Margin = new Thickness(0, 0, 0, 0);
+            (this.Parent as Grid).Children.Add(control);
+            (this.Parent as Grid).Children.Remove(this);
+        }
+
+        private void Button_Click_2(object sender, RoutedEventArgs e)
+        {
+            UserControl control = new UserControl26();
+            control.Margin = new Thickness(0, 0, 0, 0);
+            (this.Parent as Grid).Children.Add(control);
+            (this.Parent as Grid).Children.Remove(this);
+        }
+    }
+}

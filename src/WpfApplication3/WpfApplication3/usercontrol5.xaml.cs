@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace WpfApplication3
+{
+    /// <summary>
+    /// Interaction logic for UserControl5.xaml
+    /// </summary>
+    public partial class UserControl5 : UserControl
+    {
+        public UserControl5()
+        {
+            InitializeComponent();
+            Myvar.msor -= 1;
+            this.skillbox.Text = Myvar.mper.ToString();
+            this.staminabox.Text = Myvar.mfor.ToString();
+            this.luckbox.Text = Myvar.msor.ToString();
+            this.provbox.Text = Myvar.mprov.ToString();
+            this.goldbox.Text = Myvar.mouro.ToString();
+            this.item1box.Text = Myvar.item1;
+            this.item2box.Text = Myvar.item2;
+        }
+
+        private void ttp18b1_Click(object sender, RoutedEventArgs e)
+        {
+            UserControl18 uc1 = new UserControl18();
+            uc1.Margin = new Thickness(0, 0, 0, 0);
+            ((Grid)this.Parent).Children.Add(uc1);
+            ((Grid)this.Parent).Children.Remove(this);
+        }
+    }
+}
