@@ -46,6 +46,7 @@ namespace WpfApplication3 {
         }
         private void Button_Click(object sender, System.Windows.RoutedEventArgs e)
         {
+            if (enemyvar.efor1 < 1 || Myvar.mfor < 1) return;
             Random rnd = new Random();
             int dice1 = rnd.Next(2, 13); // creates a number between 2 and 12 
             int dice2 = rnd.Next(2, 13); // creates a number between 2 and 12 
@@ -73,6 +74,7 @@ namespace WpfApplication3 {
                 result.Content = "LOSE this round,Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + aper +
                     " Enemy:skill" + enemyvar.eper1 + "+dice roll:" + dice1 + "=" + bper + ",My stamina:" + Myvar.mfor;
             }
+            this.staminabox.Text = Myvar.mfor.ToString();
 
             if (enemyvar.efor1 < 1)
             {// enemy is out of stamina
@@ -88,6 +90,7 @@ namespace WpfApplication3 {
 
         private void Button_Click_1(object sender, System.Windows.RoutedEventArgs e)
         {
+            if (enemyvar.efor2 < 1 || Myvar.mfor < 1) return;
             Random rnd = new Random();
             int dice1 = rnd.Next(2, 13); // creates a number between 2 and 12 
             int dice2 = rnd.Next(2, 13); // creates a number between 2 and 12 
@@ -115,6 +118,7 @@ namespace WpfApplication3 {
                 result.Content = "LOSE this round,Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + aper +
                     " Enemy:skill" + enemyvar.eper2 + "+dice roll:" + dice1 + "=" + bper + ",My stamina:" + Myvar.mfor;
             }
+            this.staminabox.Text = Myvar.mfor.ToString();
 
             if (enemyvar.efor2 < 1)
             {// enemy is out of stamina
@@ -130,6 +134,7 @@ namespace WpfApplication3 {
 
         private void Button_Click_2(object sender, System.Windows.RoutedEventArgs e)
         {
+            if (enemyvar.efor3 < 1 || Myvar.mfor < 1) return;
             Random rnd = new Random();
             int dice1 = rnd.Next(2, 13); // creates a number between 2 and 12 
             int dice2 = rnd.Next(2, 13); // creates a number between 2 and 12
@@ -157,6 +162,7 @@ namespace WpfApplication3 {
                 result.Content = "LOSE this round,Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + aper +
                     " Enemy:skill" + enemyvar.eper3 + "+dice roll:" + dice1 + "=" + bper + ",My stamina:" + Myvar.mfor;
             }
+            this.staminabox.Text = Myvar.mfor.ToString();
 
             if (enemyvar.efor3 < 1)
             {// enemy is out of stamina
@@ -186,6 +192,8 @@ namespace WpfApplication3 {
                     result.Content = "You had Luck and hit extra damage,dice roll:" + dice1
                     + ",your luck:" + Myvar.msor + "Enemy stamina:" + enemyvar.efor1;
                     Myvar.msor--;
+                    if (enemyvar.efor1 < 1) result2.Content = "You Won the 1st combat";
+                    this.luckbox.Text = Myvar.msor.ToString();
                     return;
                 }
 
@@ -194,6 +202,7 @@ namespace WpfApplication3 {
                     result.Content = "You had no luck,dice roll:" + dice1
                     + ",your luck:" + Myvar.msor + "Enemy stamina:" + enemyvar.efor1;
                     Myvar.msor--;
+                    this.luckbox.Text = Myvar.msor.ToString();
                     return;
                 }
             }
@@ -207,6 +216,8 @@ namespace WpfApplication3 {
                     result.Content = "You had Luck and hit extra damage,dice roll:" + dice1
                     + ",your luck:" + Myvar.msor + "Enemy stamina:" + enemyvar.efor2;
                     Myvar.msor--;
+                    if (enemyvar.efor2 < 1) result2.Content = "You Won the 2nd combat";
+                    this.luckbox.Text = Myvar.msor.ToString();
                     return;
                 }
 
@@ -215,6 +226,7 @@ namespace WpfApplication3 {
                     result.Content = "You had no luck,dice roll:" + dice1
                     + ",your luck:" + Myvar.msor + "Enemy stamina:" + enemyvar.efor2;
                     Myvar.msor--;
+                    this.luckbox.Text = Myvar.msor.ToString();
                     return;
                 }
             }
@@ -228,6 +240,8 @@ namespace WpfApplication3 {
                     result.Content = "You had Luck and hit extra damage,dice roll:" + dice1
                     + ",your luck:" + Myvar.msor + "Enemy stamina:" + enemyvar.efor3;
                     Myvar.msor--;
+                    if (enemyvar.efor3 < 1) result2.Content = "You Won the 3rd combat";
+                    this.luckbox.Text = Myvar.msor.ToString();
                     return;
                 }
 
@@ -236,6 +250,7 @@ namespace WpfApplication3 {
                     result.Content = "You had no luck,dice roll:" + dice1
                     + ",your luck:" + Myvar.msor + "Enemy stamina:" + enemyvar.efor3; 
                     Myvar.msor--;
+                    this.luckbox.Text = Myvar.msor.ToString();
                     return;
                 }
             }
@@ -249,6 +264,8 @@ namespace WpfApplication3 {
                     result.Content = "You had luck and have been hit with less damage,dice roll:" + dice1
                     + ",your luck:" + Myvar.msor + ",my stamina:" + Myvar.mfor;
                     Myvar.msor--;
+                    this.staminabox.Text = Myvar.mfor.ToString();
+                    this.luckbox.Text = Myvar.msor.ToString();
                     return;
                 }
 
@@ -257,6 +274,7 @@ namespace WpfApplication3 {
                     result.Content = "You had no luck, and have been hit with normal damage,dice roll:" + dice1
                     + ",your luck:" + Myvar.msor + ",my stamina:" + Myvar.mfor;
                     Myvar.msor--;
+                    this.luckbox.Text = Myvar.msor.ToString();
                     return;
                 }
             }
@@ -268,6 +286,7 @@ namespace WpfApplication3 {
 
         private void Button_Click_4(object sender, System.Windows.RoutedEventArgs e)
         {
+            if (Myvar.mfor < 1) return;
 
             UserControl UC = new UserControl29();
             UC.Margin = new Thickness(0, 0, 0, 0);

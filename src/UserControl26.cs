@@ -19,6 +19,7 @@ namespace WpfApplication3
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
+            if (Myvar.mouro < 5) return;
             Myvar.mouro = Myvar.mouro - 5;
             Application.Current.Properties["bet"] = "m";
             UserControl7 uc = new UserControl7();
@@ -29,6 +30,7 @@ namespace WpfApplication3
 
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {
+            if (Myvar.mouro < 5) return;
             Myvar.mouro = Myvar.mouro - 5;
             Application.Current.Properties["bet"] = "s";
             UserControl7 uc = new UserControl7();

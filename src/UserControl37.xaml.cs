@@ -42,6 +42,8 @@ namespace WpfApplication3
             if (Myvar.mprov > 0) {
                 Myvar.mfor += 4;
                 Myvar.mprov -= 1;
+                staminabox.Text = Myvar.mfor.ToString();
+                provbox.Text = Myvar.mprov.ToString();
             }
         }
     }

@@ -39,6 +39,7 @@ namespace WpfApplication3
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
+            if (enemyvar.r2 > 1 || Myvar.mfor < 1) return;
             Random rnd = new Random();
 
             int droll = rnd.Next(2, 13);
@@ -67,6 +68,7 @@ namespace WpfApplication3
                     " Enemy:skill" + enemyvar.eper + "+dice roll:" + droll + "=" + ftot + ",My stamina:" + Myvar.mfor;
             }
 
+            staminabox.Text = Myvar.mfor.ToString();
             //Counts the rounds
             enemyvar.r2++;
             //To Win the fight
@@ -127,6 +129,8 @@ namespace WpfApplication3
             {
                 result.Content = "Cannot roll for luck at this time!";
             }
+            staminabox.Text = Myvar.mfor.ToString();
+            luckbox.Text = Myvar.msor.ToString();
                 
         }
 
@@ -134,6 +138,7 @@ namespace WpfApplication3
         //Go back-to decision page
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
+            if (Myvar.mfor < 1) return;
             UserControl34 uc34 = new UserControl34();
             uc34.Margin = new Thickness(0, 0, 0, 0);
             (this.Parent as Grid).Children.Add(uc34);

@@ -33,6 +33,8 @@ namespace WpfApplication3
             {
                 Myvar.mfor = Myvar.mfor + 4;
                 Myvar.mprov--;
+                staminabox.Text = Myvar.mfor.ToString();
+                provbox.Text = Myvar.mprov.ToString();
             }
         }
     }

@@ -38,6 +38,7 @@ namespace WpfApplication3
         }
         private void Button_Click(object sender, RoutedEventArgs e)
         {
+            if (enemyvar.efor1 < 1 || Myvar.mfor < 1) return;
             Random rnd = new Random();
             int enemyroll = rnd.Next(2, 13);
             int myroll = rnd.Next(2, 13);
@@ -57,6 +58,7 @@ namespace WpfApplication3
                 Myvar.mfor = Myvar.mfor - 2;
                 result.Content = "LOSE this round,Me:skill" + Myvar.mper + "+dice roll:" + myroll + "=" + (battlescore2) + " Enemy:skill" + enemyvar.eper1 + "+dice roll:" + enemyroll + "=" + (battlescore1) + ",My stamina:" + Myvar.mfor;
             }
+            staminabox.Text = Myvar.mfor.ToString();
             if (enemyvar.efor1 < 1)
             {
                 result2.Content = "You Won the 1st combat";
@@ -68,6 +70,7 @@ namespace WpfApplication3
         }
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {
+            if (enemyvar.efor2 < 1 || Myvar.mfor < 1) return;
             Random rnd = new Random();
             int enemyroll = rnd.Next(2, 13);
             int myroll = rnd.Next(2, 13);
@@ -87,6 +90,7 @@ namespace WpfApplication3
                 Myvar.mfor = Myvar.mfor - 2;
                 result.Content = "LOSE this round,Me:skill" + Myvar.mper + "+dice roll:" + myroll + "=" + (battlescore2) + " Enemy:skill" + enemyvar.eper2 + "+dice roll:" + enemyroll + "=" + (battlescore1) + ",My stamina:" + Myvar.mfor;
             }
+            staminabox.Text = Myvar.mfor.ToString();
             if (enemyvar.efor2 < 1)
             {
                 result2.Content = "You Won the 2nd combat";
@@ -98,6 +102,7 @@ namespace WpfApplication3
         }
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
+            if (enemyvar.efor3 < 1 || Myvar.mfor < 1) return;
             Random rnd = new Random();
             int enemyroll = rnd.Next(2, 13);
             int myroll = rnd.Next(2, 13);
@@ -117,6 +122,7 @@ namespace WpfApplication3
                 Myvar.mfor = Myvar.mfor - 2;
                 result.Content = "LOSE this round,Me:skill" + Myvar.mper + "+dice roll:" + myroll + "=" + (battlescore2) + " Enemy:skill" + enemyvar.eper3 + "+dice roll:" + enemyroll + "=" + (battlescore1) + ",My stamina:" + Myvar.mfor;
             }
+            staminabox.Text = Myvar.mfor.ToString();
             if (enemyvar.efor3 < 1)
             {
                 result2.Content = "You Won the 3rd combat";
@@ -138,6 +144,7 @@ namespace WpfApplication3
                     enemyvar.efor1 = enemyvar.efor1 - 2;
                     result.Content = "You had Luck and hit extra damage,dice roll:" + myroll + ",your luck:" + Myvar.msor + "Enemy stamina:" + enemyvar.efor1;
                     Myvar.msor--;
+                    if (enemyvar.efor1 < 1) result2.Content = "You Won the 1st combat";
                 }
                 else
                 {
@@ -152,6 +159,7 @@ namespace WpfApplication3
                     enemyvar.efor2 = enemyvar.efor2 - 2;
                     result.Content = "You had Luck and hit extra damage,dice roll:" + myroll + ",your luck:" + Myvar.msor + "Enemy stamina:" + enemyvar.efor2;
                     Myvar.msor--;
+                    if (enemyvar.efor2 < 1) result2.Content = "You Won the 2nd combat";
                 }
                 else
                 {
@@ -166,6 +174,7 @@ namespace WpfApplication3
                     enemyvar.efor3 = enemyvar.efor3 - 2;
                     result.Content = "You had Luck and hit extra damage,dice roll:" + myroll + ",your luck:" + Myvar.msor + "Enemy stamina:" + enemyvar.efor3;
                     Myvar.msor--;
+                    if (enemyvar.efor3 < 1) result2.Content = "You Won the 3rd combat";
                 }
                 else
                 {
@@ -191,9 +200,12 @@ namespace WpfApplication3
             {
                 result.Content = "Cannot roll for luck at this time!";
             }
+            staminabox.Text = Myvar.mfor.ToString();
+            luckbox.Text = Myvar.msor.ToString();
         }
         private void Button_Click_4(object sender, RoutedEventArgs e)
         {
+            if (Myvar.mfor < 1) return;
             UserControl37 toMove = new UserControl37();
 
             toMove.Margin = new Thickness(0, 0, 0, 0);

@@ -29,6 +29,7 @@ public static class enemyvar
         public static int eper =  System.Int32.Parse(pericia);}
         private void Button_Click(object sender, RoutedEventArgs e)
         {
+            if (enemyvar.efor < 1 || Myvar.mfor < 1) return;
             Random rand = new Random();
 
             int playerb = rand.Next(2, 13);
@@ -54,6 +55,7 @@ public static class enemyvar
                 result.Content =  "LOSE this round,Me:skill" + Myvar.mper + "+dice roll:" + enemyb + "=" + enemyatt +
                     " Enemy:skill" + enemyvar.eper + "+dice roll:" + playerb + "=" + playeratt + ",My stamina:" + Myvar.mfor;
             }
+            staminabox.Text = Myvar.mfor.ToString();
             //win
             if (enemyvar.efor<1){
                 result2.Content = "You Win the Fight";
@@ -79,6 +81,7 @@ public static class enemyvar
                     enemyvar.efor -= 2;
                     result.Content = "You had Luck and hit extra damage,dice roll:" + playerb + ",your luck:" + Myvar.msor + "Enemy stamina:" + enemyvar.efor;
                     Myvar.msor--;
+                    if (enemyvar.efor < 1) result2.Content = "You Win the Fight";
                 }
                 else
                 {
@@ -104,12 +107,15 @@ public static class enemyvar
             {
                 result.Content = "Cannot roll for luck at this time!";
             }
+            staminabox.Text = Myvar.mfor.ToString();
+            luckbox.Text = Myvar.msor.ToString();
 
         }
 
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
             //loop back
+            if (Myvar.mfor < 1) return;
             UserControl control = new UserControl9();
             control.Margin = new Thickness(0, 0, 0, 0);
             (this.Parent as Grid).Children.Add(control);

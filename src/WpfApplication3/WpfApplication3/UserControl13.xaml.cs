@@ -32,6 +32,7 @@ namespace WpfApplication3
         private void Button_Click(object sender, RoutedEventArgs e)
         {
             //cont
+            if (Myvar.mouro < 9) return;
             Myvar.mouro -= 9;
             System.Windows.Application.Current.Properties["ouro"] = Myvar.mouro;
             Myvar.ouro = Myvar.mouro.ToString();

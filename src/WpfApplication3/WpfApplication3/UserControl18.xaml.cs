@@ -40,6 +40,7 @@ namespace WpfApplication3
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
+            if (UserControl18.enemyvar.efor1 < 1 || Myvar.mfor < 1) return;
             
             System.Random random = new System.Random();
             int dice1 = random.Next(2, 13);
@@ -60,6 +61,7 @@ namespace WpfApplication3
                 Myvar.mfor -= 2;
                 this.result.Content = "LOSE this round," + "Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + wing + " Enemy:skill" + UserControl18.enemyvar.eper1 + "+dice roll:" + dice1 + "=" + ming + ",My stamina:" + Myvar.mfor;
             }
+            this.staminabox.Text = Myvar.mfor.ToString();
             if (UserControl18.enemyvar.efor1 < 1)
             {
                 this.result2.Content = "You Won the 1st combat";
@@ -73,6 +75,7 @@ namespace WpfApplication3
 
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {
+            if (UserControl18.enemyvar.efor2 < 1 || Myvar.mfor < 1) return;
             
             System.Random random1 = new System.Random();
             int dice1 = random1.Next(2, 13);
@@ -94,6 +97,7 @@ namespace WpfApplication3
                 Myvar.mfor -= 2;
                 this.result.Content = "LOSE this round," + "Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + wing1 + " Enemy:skill" + UserControl18.enemyvar.eper2 + "+dice roll:" + dice1 + "=" + ming1 + ",My stamina:" + Myvar.mfor;
             }
+            this.staminabox.Text = Myvar.mfor.ToString();
             if (UserControl18.enemyvar.efor2 < 1)
             {
                 this.result2.Content = "You Won the 2nd combat";
@@ -122,6 +126,7 @@ namespace WpfApplication3
                     UserControl18.enemyvar.efor1 -= 2;
                     this.result.Content = "You had Luck and hit extra damage,dice roll:" + luckmech + ",your luck:" + Myvar.msor + "Enemy stamina:"+UserControl18.enemyvar.efor1;
                     Myvar.msor--;
+                    if (UserControl18.enemyvar.efor1 < 1) this.result2.Content = "You Won the 1st combat";
                 }
                 else
                 {
@@ -137,6 +142,7 @@ namespace WpfApplication3
                     UserControl18.enemyvar.efor2 -= 2;
                     this.result.Content = "You had Luck and hit extra damage,dice roll:" + luckmech + ",your luck:" + Myvar.msor + "Enemy stamina:"+UserControl18.enemyvar.efor2;
                     Myvar.msor--;
+                    if (UserControl18.enemyvar.efor2 < 1) this.result2.Content = "You Won the 2nd combat";
                 }
                 else
                 {
@@ -162,6 +168,8 @@ namespace WpfApplication3
             {
                 this.result.Content = "Cannot roll for luck at this time!";
             }
+            this.staminabox.Text = Myvar.mfor.ToString();
+            this.luckbox.Text = Myvar.msor.ToString();
 
 
 
@@ -169,6 +177,7 @@ namespace WpfApplication3
 
         private void Button_Click_3(object sender, RoutedEventArgs e)
         {
+            if (Myvar.mfor < 1) return;
             UserControl25 ucone = new UserControl25();
             ucone.Margin = new Thickness(0, 0, 0, 0);
             (this.Parent as Grid).Children.Add(ucone);

@@ -48,6 +48,7 @@ namespace WpfApplication3
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
+            if (enemyvar.efor1 < 1 || Myvar.mfor < 1) return;
             Random rnd = new Random();
             int eroll1 = rnd.Next(2, 13);
             int myroll1 = rnd.Next(2, 13);
@@ -76,6 +77,7 @@ namespace WpfApplication3
                     "+dice roll:" + eroll1.ToString() + "=" + escore.ToString() + ",My stamina:" + Myvar.mfor.ToString();
             }
 
+            staminabox.Text = Myvar.mfor.ToString();
             if (enemyvar.efor1 < 1)
             {
                 result2.Content = "You Won the 1st combat";
@@ -88,6 +90,7 @@ namespace WpfApplication3
 
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {
+            if (enemyvar.efor2 < 1 || Myvar.mfor < 1) return;
             Random rnd = new Random();
             int eroll1 = rnd.Next(2, 13);
             int myroll1 = rnd.Next(2, 13);
@@ -115,6 +118,7 @@ namespace WpfApplication3
                      " Enemy:skill" + enemyvar.eper2.ToString() +
                     "+dice roll:" + eroll1.ToString() + "=" + escore.ToString() + ",My stamina:" + Myvar.mfor.ToString();
             }
+            staminabox.Text = Myvar.mfor.ToString();
             if (enemyvar.efor2 < 1)
             {
                 result2.Content = "You Won the 2nd combat";
@@ -127,6 +131,7 @@ namespace WpfApplication3
 
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
+            if (enemyvar.efor3 < 1 || Myvar.mfor < 1) return;
             Random rnd = new Random();
             int eroll1 = rnd.Next(2, 13);
             int myroll1 = rnd.Next(2, 13);
@@ -154,6 +159,7 @@ namespace WpfApplication3
                      " Enemy:skill" + enemyvar.eper3.ToString() +
                     "+dice roll:" + eroll1.ToString() + "=" + escore.ToString() + ",My stamina:" + Myvar.mfor.ToString();
             }
+            staminabox.Text = Myvar.mfor.ToString();
             if (enemyvar.efor3 < 1)
             {
                 result2.Content = "You Won the 3rd combat";
@@ -179,6 +185,7 @@ namespace WpfApplication3
                     result.Content = "You had Luck and hit extra damage,dice roll:" + myroll1.ToString() + ",your luck:" + Myvar.msor.ToString() + "Enemy stamina:"
                         + enemyvar.efor1.ToString();
                     --Myvar.msor;
+                    if (enemyvar.efor1 < 1) result2.Content = "You Won the 1st combat";
                 }
                 else
                 {
@@ -195,6 +202,7 @@ namespace WpfApplication3
                     result.Content = "You had Luck and hit extra damage,dice roll:" + myroll1.ToString() + ",your luck:" + Myvar.msor.ToString() + "Enemy stamina:"
                         + enemyvar.efor2.ToString();
                     --Myvar.msor;
+                    if (enemyvar.efor2 < 1) result2.Content = "You Won the 2nd combat";
                 }
                 else
                 {
@@ -211,6 +219,7 @@ namespace WpfApplication3
                     result.Content = "You had Luck and hit extra damage,dice roll:" + myroll1.ToString() + ",your luck:" + Myvar.msor.ToString() + "Enemy stamina:"
                         + enemyvar.efor3.ToString();
                     --Myvar.msor;
+                    if (enemyvar.efor3 < 1) result2.Content = "You Won the 3rd combat";
                 }
                 else
                 {
@@ -237,10 +246,13 @@ namespace WpfApplication3
             {
                 result.Content = "Cannot roll for luck at this time!";
             }
+            staminabox.Text = Myvar.mfor.ToString();
+            luckbox.Text = Myvar.msor.ToString();
         }
 
         private void Button_Click_4(object sender, RoutedEventArgs e)
         {
+            if (Myvar.mfor < 1) return;
             UserControl6 page = new UserControl6();
             page.Margin = new Thickness(0,0,0,0);
             (this.Parent as Grid).Children.Add(page);

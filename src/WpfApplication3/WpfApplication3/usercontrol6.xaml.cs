@@ -36,6 +36,8 @@ namespace WpfApplication3
             {
                 Myvar.mfor += 4;
                 Myvar.mprov -= 1;
+                this.staminabox.Text = Myvar.mfor.ToString();
+                this.provbox.Text = Myvar.mprov.ToString();
 
             }
         }

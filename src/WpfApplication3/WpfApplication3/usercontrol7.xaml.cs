@@ -36,6 +36,7 @@ namespace WpfApplication3
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
+            if (enemyvar.efor < 1 || enemyvar.efor2 < 1) return;
             Random roll = new Random();
             int me = roll.Next(2, 13);
             int me2 = roll.Next(2, 13);

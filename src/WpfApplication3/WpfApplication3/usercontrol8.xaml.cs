@@ -32,6 +32,7 @@ namespace WpfApplication3
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
+            if (enemyvar.efor < 4 || Myvar.mfor < 1) return;
             Random roll = new Random();
             int me = roll.Next(2, 13);
             int me2 = roll.Next(2, 13);
@@ -53,6 +54,7 @@ namespace WpfApplication3
                 result.Content = "LOSE this round,Me:skill" + Myvar.mper + "+dice roll:" + me2 + "=" + mysum + " Enemy:skill" + enemyvar.eper + "+dice roll:" + me + "=" + enemysum + ",My stamina:" + Myvar.mfor;
 
             }
+            this.staminabox.Text = Myvar.mfor.ToString();
             if (enemyvar.efor < 4)
             {
                 result2.Content = "You Win the Fight";
@@ -77,6 +79,7 @@ namespace WpfApplication3
                         enemyvar.efor -= 2;
                         result.Content = "You had Luck and hit extra damage,dice roll:" + me + ",your luck:" + Myvar.msor + "Enemy stamina:" + enemyvar.efor;
                         Myvar.msor -= 1;
+                        if (enemyvar.efor < 4) this.result2.Content = "You Win the Fight";
                     }
                     else
                     {
@@ -103,11 +106,14 @@ namespace WpfApplication3
                     result.Content = "Cannot roll for luck at this time!";
                 }
             }
+            this.staminabox.Text = Myvar.mfor.ToString();
+            this.luckbox.Text = Myvar.msor.ToString();
 
         }
 
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
+            if (Myvar.mouro < 15 || Myvar.mfor < 1) return;
             Myvar.mouro -= 15;
             UserControl46 uc1 = new UserControl46();
             uc1.Margin = new Thickness(0, 0, 0, 0);
@@ -117,6 +123,7 @@ namespace WpfApplication3
 
         private void Button_Click_3(object sender, RoutedEventArgs e)
         {
+            if (Myvar.mfor < 1) return;
             UserControl47 uc1 = new UserControl47();
             uc1.Margin = new Thickness(0, 0, 0, 0);
             ((Grid)this.Parent).Children.Add(uc1);
