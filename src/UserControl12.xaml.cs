@@ -32,28 +32,28 @@ public static class enemyvar
             if (enemyvar.efor < 1 || Myvar.mfor < 1) return;
             Random rand = new Random();
 
-            int playerb = rand.Next(2, 13);
             int enemyb = rand.Next(2, 13);
-            int playeratt = playerb+enemyvar.eper;
-            int enemyatt = enemyb+Myvar.mper;
+            int playerb = rand.Next(2, 13);
+            int enemyatt = enemyb+enemyvar.eper;
+            int playeratt = playerb+Myvar.mper;
 
 
-            if (playeratt<enemyatt){
+            if (enemyatt<playeratt){
                 //update enemy count
                 enemyvar.efor -= 2;
-                result.Content = "WIN this round,Me:skill" + Myvar.mper + "+dice roll:" + enemyb+"=" + enemyatt +
-                    " Enemy:skill"+enemyvar.eper+"+dice roll:"+playerb+"="+playeratt+",Enemy stamina:"+enemyvar.efor;
+                result.Content = "WIN this round,Me:skill" + Myvar.mper + "+dice roll:" + playerb+"=" + playeratt +
+                    " Enemy:skill"+enemyvar.eper+"+dice roll:"+enemyb+"="+enemyatt+",Enemy stamina:"+enemyvar.efor;
             }
             //tie
-             else if (playeratt==enemyatt)
+             else if (enemyatt==playeratt)
             {
                 result.Content = "TIE";
             }
             else {
                 //lose this round
                 Myvar.mfor -= 2;
-                result.Content =  "LOSE this round,Me:skill" + Myvar.mper + "+dice roll:" + enemyb + "=" + enemyatt +
-                    " Enemy:skill" + enemyvar.eper + "+dice roll:" + playerb + "=" + playeratt + ",My stamina:" + Myvar.mfor;
+                result.Content =  "LOSE this round,Me:skill" + Myvar.mper + "+dice roll:" + playerb + "=" + playeratt +
+                    " Enemy:skill" + enemyvar.eper + "+dice roll:" + enemyb + "=" + enemyatt + ",My stamina:" + Myvar.mfor;
             }
             staminabox.Text = Myvar.mfor.ToString();
             //win

@@ -45,21 +45,21 @@ namespace WpfApplication3
             System.Random random = new System.Random();
             int dice1 = random.Next(2, 13);
             int dice2 = random.Next(2, 13);
-            int ming = dice1 + UserControl18.enemyvar.eper1;
-            int wing = dice2 + Myvar.mper;
-            if (ming < wing)
+            int escore = dice1 + UserControl18.enemyvar.eper1;
+            int myscore = dice2 + Myvar.mper;
+            if (escore < myscore)
             {
                 UserControl18.enemyvar.efor1 -= 2;
-                this.result.Content = "!WIN this round," + "Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + wing + " Enemy:skill" +UserControl18.enemyvar.eper1 + "+dice roll:" + dice1 + "=" + ming+",Enemy stamina:"+UserControl18.enemyvar.efor1;
+                this.result.Content = "!WIN this round," + "Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + myscore + " Enemy:skill" +UserControl18.enemyvar.eper1 + "+dice roll:" + dice1 + "=" + escore+",Enemy stamina:"+UserControl18.enemyvar.efor1;
             }
-            else if (ming == wing)
+            else if (escore == myscore)
             {
                 this.result.Content = "TIE";
             }
             else
             {
                 Myvar.mfor -= 2;
-                this.result.Content = "LOSE this round," + "Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + wing + " Enemy:skill" + UserControl18.enemyvar.eper1 + "+dice roll:" + dice1 + "=" + ming + ",My stamina:" + Myvar.mfor;
+                this.result.Content = "LOSE this round," + "Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + myscore + " Enemy:skill" + UserControl18.enemyvar.eper1 + "+dice roll:" + dice1 + "=" + escore + ",My stamina:" + Myvar.mfor;
             }
             this.staminabox.Text = Myvar.mfor.ToString();
             if (UserControl18.enemyvar.efor1 < 1)
@@ -80,14 +80,14 @@ namespace WpfApplication3
             System.Random random1 = new System.Random();
             int dice1 = random1.Next(2, 13);
             int dice2 = random1.Next(2, 13);
-            int ming1 = dice1 + UserControl18.enemyvar.eper2;
-            int wing1 = dice2 + Myvar.mper;
-            if (ming1 < wing1)
+            int escore = dice1 + UserControl18.enemyvar.eper2;
+            int myscore = dice2 + Myvar.mper;
+            if (escore < myscore)
             {
                 UserControl18.enemyvar.efor2 -= 2;
-                this.result.Content = "|WIN this round," + "Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + wing1 + " Enemy:skill" + UserControl18.enemyvar.eper2 + "+dice roll:" + dice1 + "=" + ming1 + ",Enemy stamina:" + UserControl18.enemyvar.efor2;
+                this.result.Content = "|WIN this round," + "Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + myscore + " Enemy:skill" + UserControl18.enemyvar.eper2 + "+dice roll:" + dice1 + "=" + escore + ",Enemy stamina:" + UserControl18.enemyvar.efor2;
             }
-            else if (ming1 == wing1)
+            else if (escore == myscore)
             {
                 this.result.Content = "TIE";
             }
@@ -95,7 +95,7 @@ namespace WpfApplication3
             {
 
                 Myvar.mfor -= 2;
-                this.result.Content = "LOSE this round," + "Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + wing1 + " Enemy:skill" + UserControl18.enemyvar.eper2 + "+dice roll:" + dice1 + "=" + ming1 + ",My stamina:" + Myvar.mfor;
+                this.result.Content = "LOSE this round," + "Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + myscore + " Enemy:skill" + UserControl18.enemyvar.eper2 + "+dice roll:" + dice1 + "=" + escore + ",My stamina:" + Myvar.mfor;
             }
             this.staminabox.Text = Myvar.mfor.ToString();
             if (UserControl18.enemyvar.efor2 < 1)
@@ -118,8 +118,8 @@ namespace WpfApplication3
             
             System.Random random = new System.Random();
             int luckmech = random.Next(2, 13);
-            string val1 = this.result.Content.ToString();
-            if (val1.Contains("!WIN"))
+            string lastround = this.result.Content.ToString();
+            if (lastround.Contains("!WIN"))
             {
                 if (luckmech <= Myvar.msor)
                 {
@@ -135,7 +135,7 @@ namespace WpfApplication3
                     Myvar.msor--;
                 }
             }
-            else if (val1.Contains("|WIN"))
+            else if (lastround.Contains("|WIN"))
             {
                 if (luckmech <= Myvar.msor)
                 {
@@ -150,7 +150,7 @@ namespace WpfApplication3
                     Myvar.msor--;
                 }
             }
-            else if (val1.Contains("LOSE"))
+            else if (lastround.Contains("LOSE"))
             {
                 if (luckmech <= Myvar.msor)
                 {

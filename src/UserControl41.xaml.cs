@@ -176,8 +176,8 @@ namespace WpfApplication3
             Random rnd = new Random();
             int myroll1 = rnd.Next(2, 13);
 
-            string moe = result.Content.ToString();
-            if (moe.Contains("!WIN"))
+            string lastround = result.Content.ToString();
+            if (lastround.Contains("!WIN"))
             {
                 if (myroll1 <= Myvar.msor)
                 {
@@ -194,7 +194,7 @@ namespace WpfApplication3
                     --Myvar.msor;
                 }
             }
-            else if (moe.Contains("|WIN"))
+            else if (lastround.Contains("|WIN"))
             {
                 if (myroll1 <= Myvar.msor)
                 {
@@ -211,7 +211,7 @@ namespace WpfApplication3
                     --Myvar.msor;
                 }
             }
-            else if (moe.Contains("#WIN"))
+            else if (lastround.Contains("#WIN"))
             {
                 if (myroll1 <= Myvar.msor)
                 {
@@ -228,7 +228,7 @@ namespace WpfApplication3
                     --Myvar.msor;
                 }
             }
-            else if (moe.Contains("LOSE"))
+            else if (lastround.Contains("LOSE"))
             {
                 if (myroll1 <= Myvar.msor)
                 {

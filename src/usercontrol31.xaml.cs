@@ -43,18 +43,18 @@ namespace WpfApplication3
             Random rnd = new Random();
 
             int droll = rnd.Next(2, 13);
-            int eroll = rnd.Next(2, 13);
+            int mroll = rnd.Next(2, 13);
             
             //To calculate the fight
             
             int ftot = droll + enemyvar.eper;
-            int mtot = eroll + Myvar.mper;
+            int mtot = mroll + Myvar.mper;
 
 
             if (ftot < mtot)
             {
                 enemyvar.efor -= 2;
-                result.Content = "WIN this round,Me:skill" + Myvar.mper + "+dice roll:" + eroll + "=" + mtot +
+                result.Content = "WIN this round,Me:skill" + Myvar.mper + "+dice roll:" + mroll + "=" + mtot +
                     " Enemy:skill" + enemyvar.eper + "+dice roll:" + droll + "=" + ftot + ",Enemy stamina:" + enemyvar.efor;
             }
             else if (ftot == mtot)
@@ -64,7 +64,7 @@ namespace WpfApplication3
             else
             {
                 Myvar.mfor -= 2;
-                result.Content = "LOSE this round,Me:skill" + Myvar.mper + "+dice roll:" + eroll + "=" + mtot +
+                result.Content = "LOSE this round,Me:skill" + Myvar.mper + "+dice roll:" + mroll + "=" + mtot +
                     " Enemy:skill" + enemyvar.eper + "+dice roll:" + droll + "=" + ftot + ",My stamina:" + Myvar.mfor;
             }
 

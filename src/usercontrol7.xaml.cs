@@ -38,14 +38,14 @@ namespace WpfApplication3
         {
             if (enemyvar.efor < 1 || enemyvar.efor2 < 1) return;
             Random roll = new Random();
-            int me = roll.Next(2, 13);
-            int me2 = roll.Next(2, 13);
-            int enemysum = me + (enemyvar.eper);
-            int enemysum2 = me2 + (enemyvar.eper2);
+            int dice1 = roll.Next(2, 13);
+            int dice2 = roll.Next(2, 13);
+            int enemysum = dice1 + (enemyvar.eper);
+            int enemysum2 = dice2 + (enemyvar.eper2);
             if (enemysum < enemysum2)
             {
                 enemyvar.efor -= 2;
-                result.Content = "Street Thug WINs this round,ST:skill" + enemyvar.eper2 + "+dice roll:" + me2 + "=" + enemysum2 + " MO:skill" + enemyvar.eper + "+dice roll:" + me + "=" + enemysum + ",MO stamina:" + enemyvar.efor;
+                result.Content = "Street Thug WINs this round,ST:skill" + enemyvar.eper2 + "+dice roll:" + dice2 + "=" + enemysum2 + " MO:skill" + enemyvar.eper + "+dice roll:" + dice1 + "=" + enemysum + ",MO stamina:" + enemyvar.efor;
 
             }
             else if (enemysum == enemysum2)
@@ -55,7 +55,7 @@ namespace WpfApplication3
             else if (enemysum > enemysum2)
             {
                 enemyvar.efor2 -= 2;
-                result.Content = "Man Orc Wins this round,ST:skill" + enemyvar.eper2 + "+dice roll:" + me2 + "=" + enemysum2 + " MO:skill" + enemyvar.eper + "+dice roll:" + me + "=" + enemysum + ",ST stamina:" + enemyvar.efor2;
+                result.Content = "Man Orc Wins this round,ST:skill" + enemyvar.eper2 + "+dice roll:" + dice2 + "=" + enemysum2 + " MO:skill" + enemyvar.eper + "+dice roll:" + dice1 + "=" + enemysum + ",ST stamina:" + enemyvar.efor2;
 
             }
             if (enemyvar.efor < 1)

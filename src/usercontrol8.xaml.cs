@@ -34,14 +34,14 @@ namespace WpfApplication3
         {
             if (enemyvar.efor < 4 || Myvar.mfor < 1) return;
             Random roll = new Random();
-            int me = roll.Next(2, 13);
-            int me2 = roll.Next(2, 13);
-            int enemysum = me + (enemyvar.eper);
-            int mysum = me2 + Myvar.mper;
+            int dice1 = roll.Next(2, 13);
+            int dice2 = roll.Next(2, 13);
+            int enemysum = dice1 + (enemyvar.eper);
+            int mysum = dice2 + Myvar.mper;
             if (enemysum < mysum)
             {
                 enemyvar.efor -= 2;
-                result.Content = "WIN this round,Me:skill" + Myvar.mper + "+dice roll:" + me2 + "=" + mysum + " Enemy:skill" + enemyvar.eper + "+dice roll:" + me + "=" + enemysum + ",Enemy stamina:" + enemyvar.efor;
+                result.Content = "WIN this round,Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + mysum + " Enemy:skill" + enemyvar.eper + "+dice roll:" + dice1 + "=" + enemysum + ",Enemy stamina:" + enemyvar.efor;
 
             }
             else if (enemysum == mysum)
@@ -51,7 +51,7 @@ namespace WpfApplication3
             else if (enemysum > mysum)
             {
                 Myvar.mfor -= 2;
-                result.Content = "LOSE this round,Me:skill" + Myvar.mper + "+dice roll:" + me2 + "=" + mysum + " Enemy:skill" + enemyvar.eper + "+dice roll:" + me + "=" + enemysum + ",My stamina:" + Myvar.mfor;
+                result.Content = "LOSE this round,Me:skill" + Myvar.mper + "+dice roll:" + dice2 + "=" + mysum + " Enemy:skill" + enemyvar.eper + "+dice roll:" + dice1 + "=" + enemysum + ",My stamina:" + Myvar.mfor;
 
             }
             this.staminabox.Text = Myvar.mfor.ToString();
@@ -69,10 +69,10 @@ namespace WpfApplication3
         {
             Random roll = new Random();
             int me = roll.Next(2, 13);
-            string result2 = result.Content.ToString();
+            string lastround = result.Content.ToString();
 
             {
-                if (result2.Contains("WIN"))
+                if (lastround.Contains("WIN"))
                 {
                     if (me <= Myvar.msor)
                     {
@@ -87,7 +87,7 @@ namespace WpfApplication3
                         Myvar.msor -= 1;
                     }
                 }
-                else if (result2.Contains("LOSE"))
+                else if (lastround.Contains("LOSE"))
                 {
                     if (me <= Myvar.msor)
                     {
